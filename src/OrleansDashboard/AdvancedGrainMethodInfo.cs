@@ -1,0 +1,6 @@
+namespace OrleansDashboard
+{
+    public class AdvancedGrainMethodInfo
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace OrleansDashboard.Model
+{
+    public class SiloDetails
+    {
+    }
+}
