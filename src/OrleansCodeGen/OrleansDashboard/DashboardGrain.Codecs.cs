@@ -13,59 +13,48 @@ namespace OrleansCodeGen.OrleansDashboard
     using global::OrleansDashboard.Model.History;
     
     /// <summary>
-    /// Codec for the request that asks for grouped method statistics; its own part is one integer
-    /// after the base request fields.
+    /// Codec for the request that asks for grouped method statistics; its only field is one
+    /// integer.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("OrleansCodeGen", "4.0.0.0")]
-    public sealed class Codec_Invokable_IDashboardGrain_GrainReference_9 : global::Orleans.Serialization.Codecs.IFieldCodec<global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_9>,
-        global::Orleans.Serialization.Serializers.IBaseCodec<global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_9>
+    public sealed class Codec_Invokable_IDashboardGrain_GrainReference_BB0A0881 : global::Orleans.Serialization.Codecs.IFieldCodec<global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_BB0A0881>,
+        global::Orleans.Serialization.Serializers.IBaseCodec<global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_BB0A0881>
     {
-        /// <summary>
-        /// The base type is the generic request whose result is an immutable dictionary of method
-        /// aggregate arrays keyed by string.
-        /// </summary>
-        private readonly global::Orleans.Serialization.Serializers.IBaseCodec<global::Orleans.Runtime.TaskRequest<global::Orleans.Concurrency.Immutable<global::System.Collections.Generic.Dictionary<string, global::OrleansDashboard.Model.History.GrainMethodAggregate[]>>>> _baseTypeSerializer;
-        public Codec_Invokable_IDashboardGrain_GrainReference_9(global::Orleans.Serialization.Serializers.IBaseCodec<global::Orleans.Runtime.TaskRequest<global::Orleans.Concurrency.Immutable<global::System.Collections.Generic.Dictionary<string, global::OrleansDashboard.Model.History.GrainMethodAggregate[]>>>> _baseTypeSerializer, global::Orleans.Serialization.Serializers.ICodecProvider codecProvider)
+        public Codec_Invokable_IDashboardGrain_GrainReference_BB0A0881(global::Orleans.Serialization.Serializers.ICodecProvider codecProvider)
         {
-            // Unwrapping the injected base serializer keeps this codec from being handed back to
-            // itself as its own base.
-            this._baseTypeSerializer = OrleansGeneratedCodeHelper.UnwrapService(this, _baseTypeSerializer);
         }
         
         private static readonly global::System.Type _int32Type = typeof(int);
-        private static readonly global::System.Type _codecFieldType = typeof(global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_9);
+        private static readonly global::System.Type _codecFieldType = typeof(global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_BB0A0881);
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        public void Serialize<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_9 instance)
+        public void Serialize<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_BB0A0881 instance)
         where TBufferWriter : System.Buffers.IBufferWriter<byte>
         {
-            // Base fields are written first and closed with the end-base marker, which the reader
-            // needs to tell base data from derived data.
-            this._baseTypeSerializer.Serialize(ref writer, instance);
-            global::Orleans.Serialization.Codecs.TagDelimitedFieldCodec.WriteEndBase(ref writer);
             // The integer is field 0; a reader that does not know this field skips it as unknown.
-            global::Orleans.Serialization.Codecs.Int32Codec.WriteField(ref writer, 0, _int32Type, instance.arg0);
+            global::Orleans.Serialization.Codecs.Int32Codec.WriteField(ref writer, 0, instance.arg0);
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        public void Deserialize<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_9 instance)
+        public void Deserialize<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_BB0A0881 instance)
         {
             // Header ids are deltas, so the running field id starts at zero and each read builds
             // on the last.
             int fieldId = 0;
             global::Orleans.Serialization.WireProtocol.Field field = default;
-            this._baseTypeSerializer.Deserialize(ref reader, instance);
             while (true)
             {
                 // If field 0 is absent, a higher id or the end marker goes straight to the checks
                 // below.
-                fieldId = OrleansGeneratedCodeHelper.ReadHeader(ref reader, ref field, fieldId);
+                field = FieldHeaderCodec.ReadFieldHeader(ref reader);
+                fieldId = field.IsEndBaseOrEndObject ? -1 : fieldId + (int)field.FieldIdDelta;
                 if (fieldId == 0)
                 {
                     instance.arg0 = global::Orleans.Serialization.Codecs.Int32Codec.ReadValue(ref reader, field);
                     // After the only known field the next header is expected to end the object,
                     // given back as -1.
-                    fieldId = OrleansGeneratedCodeHelper.ReadHeaderExpectingEndBaseOrEndObject(ref reader, ref field, fieldId);
+                    field = FieldHeaderCodec.ReadFieldHeader(ref reader);
+                    fieldId = field.IsEndBaseOrEndObject ? -1 : fieldId + (int)field.FieldIdDelta;
                 }
                 
                 // The loop ends only at -1; every other id is skipped and reading goes on.
@@ -81,36 +70,36 @@ namespace OrleansCodeGen.OrleansDashboard
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        public void WriteField<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, uint fieldIdDelta, global::System.Type expectedType, global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_9? value)
+        public void WriteField<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, uint fieldIdDelta, global::System.Type expectedType, global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_BB0A0881? value)
         where TBufferWriter : System.Buffers.IBufferWriter<byte>
         {
             // A null value is written as a null reference, with no start or end object markers.
             if (value is null)
             {
-                global::Orleans.Serialization.Codecs.ReferenceCodec.WriteNullReference(ref writer, fieldIdDelta, expectedType);
+                global::Orleans.Serialization.Codecs.ReferenceCodec.WriteNullReference(ref writer, fieldIdDelta);
                 return;
             }
             
             // Marking the field keeps reference ids matched between writer and reader.
             ReferenceCodec.MarkValueField(writer.Session);
-            global::Orleans.Serialization.Codecs.TagDelimitedFieldCodec.WriteStartObject(ref writer, fieldIdDelta, expectedType, _codecFieldType);
+            writer.WriteStartObject(fieldIdDelta, expectedType, _codecFieldType);
             this.Serialize(ref writer, value);
-            global::Orleans.Serialization.Codecs.TagDelimitedFieldCodec.WriteEndObject(ref writer);
+            writer.WriteEndObject();
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        public global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_9 ReadValue<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::Orleans.Serialization.WireProtocol.Field field)
+        public global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_BB0A0881 ReadValue<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::Orleans.Serialization.WireProtocol.Field field)
         {
             // A reference field resolves to an object already decoded in this session, so no body
             // follows.
             if (field.WireType == global::Orleans.Serialization.WireProtocol.WireType.Reference)
             {
-                return global::Orleans.Serialization.Codecs.ReferenceCodec.ReadReference<global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_9, TReaderInput>(ref reader, field);
+                return global::Orleans.Serialization.Codecs.ReferenceCodec.ReadReference<global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_BB0A0881, TReaderInput>(ref reader, field);
             }
             
             // The instance is made before it is deserialized so the reader can record it for later
             // references.
-            var result = new global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_9();
+            var result = new global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_BB0A0881();
             ReferenceCodec.MarkValueField(reader.Session);
             this.Deserialize(ref reader, result);
             return result;
@@ -118,32 +107,29 @@ namespace OrleansCodeGen.OrleansDashboard
     }
     
     [global::System.CodeDom.Compiler.GeneratedCode("OrleansCodeGen", "4.0.0.0")]
-    public sealed class Copier_Invokable_IDashboardGrain_GrainReference_9 : global::Orleans.Serialization.Cloning.IDeepCopier<global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_9>
+    public sealed class Copier_Invokable_IDashboardGrain_GrainReference_BB0A0881 : global::Orleans.Serialization.Cloning.IDeepCopier<global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_BB0A0881>
     {
-        private readonly global::Orleans.Serialization.Cloning.IBaseCopier<global::Orleans.Runtime.TaskRequest<global::Orleans.Concurrency.Immutable<global::System.Collections.Generic.Dictionary<string, global::OrleansDashboard.Model.History.GrainMethodAggregate[]>>>> _baseTypeCopier;
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        public global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_9 DeepCopy(global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_9 original, global::Orleans.Serialization.Cloning.CopyContext context)
+        public global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_BB0A0881 DeepCopy(global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_BB0A0881 original, global::Orleans.Serialization.Cloning.CopyContext context)
         {
             // Returning a copy already made keeps object identity and stops infinite recursion on
             // cycles.
-            if (context.TryGetCopy<global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_9>(original, out var result))
+            if (context.TryGetCopy<global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_BB0A0881>(original, out var result))
             {
                 return result;
             }
             
-            result = new global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_9();
-            // The copy is recorded before its base part is copied, so any nested reference to the
+            result = new global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_BB0A0881();
+            // The copy is recorded before its field is copied, so any nested reference to the
             // original resolves to this copy.
             context.RecordCopy(original, result);
-            this._baseTypeCopier.DeepCopy(original, result, context);
             // The integer is a value type, so plain assignment is a full copy.
             result.arg0 = original.arg0;
             return result;
         }
         
-        public Copier_Invokable_IDashboardGrain_GrainReference_9(global::Orleans.Serialization.Cloning.IBaseCopier<global::Orleans.Runtime.TaskRequest<global::Orleans.Concurrency.Immutable<global::System.Collections.Generic.Dictionary<string, global::OrleansDashboard.Model.History.GrainMethodAggregate[]>>>> _baseTypeCopier, global::Orleans.Serialization.Serializers.ICodecProvider codecProvider)
+        public Copier_Invokable_IDashboardGrain_GrainReference_BB0A0881(global::Orleans.Serialization.Serializers.ICodecProvider codecProvider)
         {
-            this._baseTypeCopier = OrleansGeneratedCodeHelper.UnwrapService(this, _baseTypeCopier);
         }
     }
     
@@ -152,11 +138,11 @@ namespace OrleansCodeGen.OrleansDashboard
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("OrleansCodeGen", "4.0.0.0")]
     [global::Orleans.RegisterActivator]
-    internal sealed class Activator_Invokable_IDashboardGrain_GrainReference_9 : global::Orleans.Serialization.Activators.IActivator<global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_9>
+    internal sealed class Activator_Invokable_IDashboardGrain_GrainReference_BB0A0881 : global::Orleans.Serialization.Activators.IActivator<global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_BB0A0881>
     {
-        public global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_9 Create()
+        public global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_BB0A0881 Create()
         {
-            return new global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_9();
+            return new global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_BB0A0881();
         }
     }
 }

@@ -13,65 +13,56 @@ namespace OrleansCodeGen.OrleansDashboard
     using global::OrleansDashboard.Model.History;
     
     /// <summary>
-    /// Codec for the request for a page of scheduled reminders; its own part is two integers after
-    /// the base request fields.
+    /// Codec for the request for a page of scheduled reminders; its fields are two integers.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("OrleansCodeGen", "4.0.0.0")]
-    public sealed class Codec_Invokable_IDashboardRemindersGrain_GrainReference_1 : global::Orleans.Serialization.Codecs.IFieldCodec<global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_1>,
-        global::Orleans.Serialization.Serializers.IBaseCodec<global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_1>
+    public sealed class Codec_Invokable_IDashboardRemindersGrain_GrainReference_90F4FF85 : global::Orleans.Serialization.Codecs.IFieldCodec<global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_90F4FF85>,
+        global::Orleans.Serialization.Serializers.IBaseCodec<global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_90F4FF85>
     {
-        /// <summary>
-        /// The base type is the generic request whose result is an immutable reminder response.
-        /// </summary>
-        private readonly global::Orleans.Serialization.Serializers.IBaseCodec<global::Orleans.Runtime.TaskRequest<global::Orleans.Concurrency.Immutable<global::OrleansDashboard.Model.ReminderResponse>>> _baseTypeSerializer;
-        public Codec_Invokable_IDashboardRemindersGrain_GrainReference_1(global::Orleans.Serialization.Serializers.IBaseCodec<global::Orleans.Runtime.TaskRequest<global::Orleans.Concurrency.Immutable<global::OrleansDashboard.Model.ReminderResponse>>> _baseTypeSerializer, global::Orleans.Serialization.Serializers.ICodecProvider codecProvider)
+        public Codec_Invokable_IDashboardRemindersGrain_GrainReference_90F4FF85(global::Orleans.Serialization.Serializers.ICodecProvider codecProvider)
         {
-            // The base serializer is unwrapped so this codec does not take itself as its own base.
-            this._baseTypeSerializer = OrleansGeneratedCodeHelper.UnwrapService(this, _baseTypeSerializer);
         }
         
         private static readonly global::System.Type _int32Type = typeof(int);
-        private static readonly global::System.Type _codecFieldType = typeof(global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_1);
+        private static readonly global::System.Type _codecFieldType = typeof(global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_90F4FF85);
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        public void Serialize<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_1 instance)
+        public void Serialize<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_90F4FF85 instance)
         where TBufferWriter : System.Buffers.IBufferWriter<byte>
         {
-            // Base fields go first and end with the end-base marker that the reader uses to split
-            // base data from derived data.
-            this._baseTypeSerializer.Serialize(ref writer, instance);
-            global::Orleans.Serialization.Codecs.TagDelimitedFieldCodec.WriteEndBase(ref writer);
             // Field 0 is written before field 1; the reader looks for them in this order.
-            global::Orleans.Serialization.Codecs.Int32Codec.WriteField(ref writer, 0, _int32Type, instance.arg0);
+            global::Orleans.Serialization.Codecs.Int32Codec.WriteField(ref writer, 0, instance.arg0);
             // Since ids are sent as deltas, the second integer takes a delta of one from field 0.
-            global::Orleans.Serialization.Codecs.Int32Codec.WriteField(ref writer, 1, _int32Type, instance.arg1);
+            global::Orleans.Serialization.Codecs.Int32Codec.WriteField(ref writer, 1, instance.arg1);
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        public void Deserialize<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_1 instance)
+        public void Deserialize<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_90F4FF85 instance)
         {
             // The running field id starts at zero because each header holds only the delta from
             // the previous field.
             int fieldId = 0;
             global::Orleans.Serialization.WireProtocol.Field field = default;
-            this._baseTypeSerializer.Deserialize(ref reader, instance);
             while (true)
             {
                 // Known ids are checked in ascending order; a missing field 0 drops through to the
                 // check for field 1.
-                fieldId = OrleansGeneratedCodeHelper.ReadHeader(ref reader, ref field, fieldId);
+                field = FieldHeaderCodec.ReadFieldHeader(ref reader);
+                fieldId = field.IsEndBaseOrEndObject ? -1 : fieldId + (int)field.FieldIdDelta;
                 if (fieldId == 0)
                 {
                     instance.arg0 = global::Orleans.Serialization.Codecs.Int32Codec.ReadValue(ref reader, field);
                     // After field 0 a plain header read follows, since field 1 may come next.
-                    fieldId = OrleansGeneratedCodeHelper.ReadHeader(ref reader, ref field, fieldId);
+                    field = FieldHeaderCodec.ReadFieldHeader(ref reader);
+                    fieldId = field.IsEndBaseOrEndObject ? -1 : fieldId + (int)field.FieldIdDelta;
                 }
                 
                 if (fieldId == 1)
                 {
                     instance.arg1 = global::Orleans.Serialization.Codecs.Int32Codec.ReadValue(ref reader, field);
                     // After the last known field the object should end, reported as -1.
-                    fieldId = OrleansGeneratedCodeHelper.ReadHeaderExpectingEndBaseOrEndObject(ref reader, ref field, fieldId);
+                    field = FieldHeaderCodec.ReadFieldHeader(ref reader);
+                    fieldId = field.IsEndBaseOrEndObject ? -1 : fieldId + (int)field.FieldIdDelta;
                 }
                 
                 // Reading stops only at the end marker; any other id is taken as unknown.
@@ -86,36 +77,36 @@ namespace OrleansCodeGen.OrleansDashboard
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        public void WriteField<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, uint fieldIdDelta, global::System.Type expectedType, global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_1? value)
+        public void WriteField<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, uint fieldIdDelta, global::System.Type expectedType, global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_90F4FF85? value)
         where TBufferWriter : System.Buffers.IBufferWriter<byte>
         {
             // Null is sent as a null reference with no object markers.
             if (value is null)
             {
-                global::Orleans.Serialization.Codecs.ReferenceCodec.WriteNullReference(ref writer, fieldIdDelta, expectedType);
+                global::Orleans.Serialization.Codecs.ReferenceCodec.WriteNullReference(ref writer, fieldIdDelta);
                 return;
             }
             
             // Marking the value keeps reference numbering the same on both ends.
             ReferenceCodec.MarkValueField(writer.Session);
-            global::Orleans.Serialization.Codecs.TagDelimitedFieldCodec.WriteStartObject(ref writer, fieldIdDelta, expectedType, _codecFieldType);
+            writer.WriteStartObject(fieldIdDelta, expectedType, _codecFieldType);
             this.Serialize(ref writer, value);
-            global::Orleans.Serialization.Codecs.TagDelimitedFieldCodec.WriteEndObject(ref writer);
+            writer.WriteEndObject();
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        public global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_1 ReadValue<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::Orleans.Serialization.WireProtocol.Field field)
+        public global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_90F4FF85 ReadValue<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::Orleans.Serialization.WireProtocol.Field field)
         {
             // A reference wire type refers back to an object already read in this session, and no
             // body follows.
             if (field.WireType == global::Orleans.Serialization.WireProtocol.WireType.Reference)
             {
-                return global::Orleans.Serialization.Codecs.ReferenceCodec.ReadReference<global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_1, TReaderInput>(ref reader, field);
+                return global::Orleans.Serialization.Codecs.ReferenceCodec.ReadReference<global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_90F4FF85, TReaderInput>(ref reader, field);
             }
             
             // The instance exists before its fields are read so the reader can record it for
             // back-references.
-            var result = new global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_1();
+            var result = new global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_90F4FF85();
             ReferenceCodec.MarkValueField(reader.Session);
             this.Deserialize(ref reader, result);
             return result;
@@ -123,32 +114,29 @@ namespace OrleansCodeGen.OrleansDashboard
     }
     
     [global::System.CodeDom.Compiler.GeneratedCode("OrleansCodeGen", "4.0.0.0")]
-    public sealed class Copier_Invokable_IDashboardRemindersGrain_GrainReference_1 : global::Orleans.Serialization.Cloning.IDeepCopier<global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_1>
+    public sealed class Copier_Invokable_IDashboardRemindersGrain_GrainReference_90F4FF85 : global::Orleans.Serialization.Cloning.IDeepCopier<global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_90F4FF85>
     {
-        private readonly global::Orleans.Serialization.Cloning.IBaseCopier<global::Orleans.Runtime.TaskRequest<global::Orleans.Concurrency.Immutable<global::OrleansDashboard.Model.ReminderResponse>>> _baseTypeCopier;
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        public global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_1 DeepCopy(global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_1 original, global::Orleans.Serialization.Cloning.CopyContext context)
+        public global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_90F4FF85 DeepCopy(global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_90F4FF85 original, global::Orleans.Serialization.Cloning.CopyContext context)
         {
             // An earlier copy from this context is returned so shared references stay shared.
-            if (context.TryGetCopy<global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_1>(original, out var result))
+            if (context.TryGetCopy<global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_90F4FF85>(original, out var result))
             {
                 return result;
             }
             
-            result = new global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_1();
-            // Recording the copy before the base copy lets nested references to the original
-            // resolve to this copy.
+            result = new global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_90F4FF85();
+            // Recording the copy before its fields are copied lets nested references to the
+            // original resolve to this copy.
             context.RecordCopy(original, result);
-            this._baseTypeCopier.DeepCopy(original, result, context);
             result.arg0 = original.arg0;
             // Both integers are value types, so assignment copies them fully.
             result.arg1 = original.arg1;
             return result;
         }
         
-        public Copier_Invokable_IDashboardRemindersGrain_GrainReference_1(global::Orleans.Serialization.Cloning.IBaseCopier<global::Orleans.Runtime.TaskRequest<global::Orleans.Concurrency.Immutable<global::OrleansDashboard.Model.ReminderResponse>>> _baseTypeCopier, global::Orleans.Serialization.Serializers.ICodecProvider codecProvider)
+        public Copier_Invokable_IDashboardRemindersGrain_GrainReference_90F4FF85(global::Orleans.Serialization.Serializers.ICodecProvider codecProvider)
         {
-            this._baseTypeCopier = OrleansGeneratedCodeHelper.UnwrapService(this, _baseTypeCopier);
         }
     }
     
@@ -157,11 +145,11 @@ namespace OrleansCodeGen.OrleansDashboard
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("OrleansCodeGen", "4.0.0.0")]
     [global::Orleans.RegisterActivator]
-    internal sealed class Activator_Invokable_IDashboardRemindersGrain_GrainReference_1 : global::Orleans.Serialization.Activators.IActivator<global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_1>
+    internal sealed class Activator_Invokable_IDashboardRemindersGrain_GrainReference_90F4FF85 : global::Orleans.Serialization.Activators.IActivator<global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_90F4FF85>
     {
-        public global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_1 Create()
+        public global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_90F4FF85 Create()
         {
-            return new global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_1();
+            return new global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardRemindersGrain_GrainReference_90F4FF85();
         }
     }
 }

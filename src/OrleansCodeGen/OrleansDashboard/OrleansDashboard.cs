@@ -10,46 +10,39 @@ namespace OrleansCodeGen.OrleansDashboard
 {
     using global::Orleans.Serialization.Codecs;
 
-    /// <summary>Copier for <see cref="Invokable_ISiloGrain_GrainReference_4"/>.</summary>
+    /// <summary>Copier for <see cref="Invokable_ISiloGrain_GrainReference_2B109EF1"/>.</summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("OrleansCodeGen", "4.0.0.0")]
-    public sealed class Copier_Invokable_ISiloGrain_GrainReference_4 : global::Orleans.Serialization.Cloning.IDeepCopier<Invokable_ISiloGrain_GrainReference_4>, global::Orleans.Serialization.Cloning.IDeepCopier
+    public sealed class Copier_Invokable_ISiloGrain_GrainReference_2B109EF1 : global::Orleans.Serialization.Cloning.IDeepCopier<Invokable_ISiloGrain_GrainReference_2B109EF1>, global::Orleans.Serialization.Cloning.IDeepCopier
     {
-        private readonly global::Orleans.Serialization.Cloning.IBaseCopier<global::Orleans.Runtime.TaskRequest<global::Orleans.Concurrency.Immutable<global::Orleans.Runtime.SiloRuntimeStatistics[]>>> _baseTypeCopier;
-    
-        /// <summary>Creates a new <see cref="Copier_Invokable_ISiloGrain_GrainReference_4"/> instance.</summary>
-        public Copier_Invokable_ISiloGrain_GrainReference_4(global::Orleans.Serialization.Cloning.IBaseCopier<global::Orleans.Runtime.TaskRequest<global::Orleans.Concurrency.Immutable<global::Orleans.Runtime.SiloRuntimeStatistics[]>>> _baseTypeCopier, global::Orleans.Serialization.Serializers.ICodecProvider codecProvider)
+        /// <summary>Creates a new <see cref="Copier_Invokable_ISiloGrain_GrainReference_2B109EF1"/> instance.</summary>
+        public Copier_Invokable_ISiloGrain_GrainReference_2B109EF1(global::Orleans.Serialization.Serializers.ICodecProvider codecProvider)
         {
-            // UnwrapService resolves the injected base copier for this type; the base copier owns
-            // every field inherited from TaskRequest.
-            this._baseTypeCopier = global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.UnwrapService<global::Orleans.Serialization.Cloning.IBaseCopier<global::Orleans.Runtime.TaskRequest<global::Orleans.Concurrency.Immutable<global::Orleans.Runtime.SiloRuntimeStatistics[]>>>>(this, _baseTypeCopier);
         }
     
         /// <inheritdoc/>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        public Invokable_ISiloGrain_GrainReference_4 DeepCopy(Invokable_ISiloGrain_GrainReference_4 original, global::Orleans.Serialization.Cloning.CopyContext context)
+        public Invokable_ISiloGrain_GrainReference_2B109EF1 DeepCopy(Invokable_ISiloGrain_GrainReference_2B109EF1 original, global::Orleans.Serialization.Cloning.CopyContext context)
         {
             // If this object was already copied in the same context, the earlier copy is returned
             // so shared references and cycles stay shared in the result.
-            if (context.TryGetCopy<Invokable_ISiloGrain_GrainReference_4>(original, out var result))
+            if (context.TryGetCopy<Invokable_ISiloGrain_GrainReference_2B109EF1>(original, out var result))
                 return result;
-            result = new Invokable_ISiloGrain_GrainReference_4();
-            // The copy is recorded before its fields are filled, so a reference back to the
-            // original found while copying the base resolves to this same new instance.
+            result = new Invokable_ISiloGrain_GrainReference_2B109EF1();
+            // The copy is recorded, so a later reference back to the original resolves to this
+            // same new instance.
             context.RecordCopy(original, result);
-            // Only the base TaskRequest state is copied; this request type adds no fields of its
-            // own here.
-            this._baseTypeCopier.DeepCopy(original, result, context);
+            // This request type has no fields of its own, so there is nothing more to copy.
             return result;
         }
     }
 
-    /// <summary>Activator for <see cref="Invokable_ISiloGrain_GrainReference_4"/>.</summary>
+    /// <summary>Activator for <see cref="Invokable_ISiloGrain_GrainReference_2B109EF1"/>.</summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("OrleansCodeGen", "4.0.0.0")]
     [global::Orleans.RegisterActivatorAttribute]
-    internal sealed class Activator_Invokable_ISiloGrain_GrainReference_4 : global::Orleans.Serialization.Activators.IActivator<Invokable_ISiloGrain_GrainReference_4>
+    internal sealed class Activator_Invokable_ISiloGrain_GrainReference_2B109EF1 : global::Orleans.Serialization.Activators.IActivator<Invokable_ISiloGrain_GrainReference_2B109EF1>
     {
         /// <inheritdoc/>
-        public Invokable_ISiloGrain_GrainReference_4 Create() => new Invokable_ISiloGrain_GrainReference_4();
+        public Invokable_ISiloGrain_GrainReference_2B109EF1 Create() => new Invokable_ISiloGrain_GrainReference_2B109EF1();
     }
 }
 namespace OrleansCodeGen.OrleansDashboard.Model

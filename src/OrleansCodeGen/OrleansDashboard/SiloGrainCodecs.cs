@@ -12,68 +12,47 @@ using Orleans.Serialization.Serializers;
 
 namespace OrleansCodeGen.OrleansDashboard
 {
-    #region Serializer for Invokable_ISiloGrain_GrainReference_1
+    #region Serializer for Invokable_ISiloGrain_GrainReference_56F8987C
     /// <summary>
-    /// Codec for the call message whose only own field is a bool argument; all other state belongs
-    /// to the TaskRequest base and is written by the base codec.
+    /// Codec for the call message whose only field is a bool argument.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("OrleansCodeGen", "4.0.0.0")]
-    public sealed class Codec_Invokable_ISiloGrain_GrainReference_1 : global::Orleans.Serialization.Codecs.IFieldCodec<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_1>, global::Orleans.Serialization.Serializers.IBaseCodec<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_1>
+    public sealed class Codec_Invokable_ISiloGrain_GrainReference_56F8987C : global::Orleans.Serialization.Codecs.IFieldCodec<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_56F8987C>, global::Orleans.Serialization.Serializers.IBaseCodec<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_56F8987C>
     {
-        /// <summary>
-        /// Base codec for TaskRequest. Serialize and Deserialize both call it first, so the base
-        /// fields always come before this type's own fields in the stream.
-        /// </summary>
-        private readonly global::Orleans.Serialization.Serializers.IBaseCodec<global::Orleans.Runtime.TaskRequest> _baseTypeSerializer;
-        public Codec_Invokable_ISiloGrain_GrainReference_1(global::Orleans.Serialization.Serializers.IBaseCodec<global::Orleans.Runtime.TaskRequest> _baseTypeSerializer, global::Orleans.Serialization.Serializers.ICodecProvider codecProvider)
+        public Codec_Invokable_ISiloGrain_GrainReference_56F8987C(global::Orleans.Serialization.Serializers.ICodecProvider codecProvider)
         {
-            // The injected base codec is passed through UnwrapService together with this instance
-            // rather than stored directly; the result is what every Serialize and Deserialize call
-            // goes through.
-            this._baseTypeSerializer = global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.UnwrapService<global::Orleans.Serialization.Serializers.IBaseCodec<global::Orleans.Runtime.TaskRequest>>(this, _baseTypeSerializer);
         }
         
         [MethodImplAttribute(MethodImplOptions.AggressiveInlining)]
-        public void Serialize<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_1 instance) where TBufferWriter : global::System.Buffers.IBufferWriter<byte>
+        public void Serialize<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_56F8987C instance) where TBufferWriter : global::System.Buffers.IBufferWriter<byte>
         {
-            // Base fields must be written first. Deserialize reads them first as well, and
-            // swapping the order on one side only would make each side read the other's fields as
-            // its own.
-            this._baseTypeSerializer.Serialize(ref writer, instance);
-            // The end-base marker separates the base fields from this type's fields. Field ids
-            // after it start again from zero, which is why arg0 can use id 0 even if the base also
-            // uses low ids.
-            global::Orleans.Serialization.Codecs.TagDelimitedFieldCodec.WriteEndBase(ref writer);
-            // arg0 is written as field 0. Passing typeof(bool) as the expected type lets BoolCodec
-            // leave the type out of the header when the value is a plain bool.
-            global::Orleans.Serialization.Codecs.BoolCodec.WriteField(ref writer, 0, _booleanType, instance.arg0);
+            // arg0 is written as field 0.
+            global::Orleans.Serialization.Codecs.BoolCodec.WriteField(ref writer, 0, instance.arg0);
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public void Deserialize<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_1 instance)
+        public void Deserialize<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_56F8987C instance)
         {
             // Field ids on the wire are deltas from the previous field. fieldId keeps the running
             // total, so it must start at 0 and be passed back into every header read. For example,
-            // a delta of 0 after the end-base marker gives id 0, which is arg0.
+            // a first delta of 0 gives id 0, which is arg0.
             int fieldId = 0;
             global::Orleans.Serialization.WireProtocol.Field field = default;
-            // The base fields come first and are consumed up to their end-base marker, mirroring
-            // Serialize.
-            this._baseTypeSerializer.Deserialize(ref reader, instance);
             while (true)
             {
-                // Reads the first header after the base part. This is either field 0, some other
-                // id, or the end marker, which yields -1.
-                fieldId = global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.ReadHeader(ref reader, ref field, fieldId);
+                // Reads the next header. This is either field 0, some other id, or the end marker,
+                // which yields -1.
+                field = global::Orleans.Serialization.Codecs.FieldHeaderCodec.ReadFieldHeader(ref reader);
+                fieldId = field.IsEndBaseOrEndObject ? -1 : fieldId + (int)field.FieldIdDelta;
                 if (fieldId == 0)
                 {
                     // After ReadValue, the next header should be the end of the object. Any extra
                     // fields that follow are still read by the loop below.
                     instance.arg0 = global::Orleans.Serialization.Codecs.BoolCodec.ReadValue(ref reader, field);
-                    // This call expects only end markers, so a field with an id other than 0 that
-                    // arrives later is handled by the else branch below instead of being read as
-                    // arg0 again.
-                    fieldId = global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.ReadHeaderExpectingEndBaseOrEndObject(ref reader, ref field, fieldId);
+                    // A field with an id other than 0 that arrives later is handled by the else
+                    // branch below instead of being read as arg0 again.
+                    field = global::Orleans.Serialization.Codecs.FieldHeaderCodec.ReadFieldHeader(ref reader);
+                    fieldId = field.IsEndBaseOrEndObject ? -1 : fieldId + (int)field.FieldIdDelta;
                 }
                 // -1 means the end of this object; the loop ends only here, so input that never
                 // reaches an end marker ends in whatever the reader does when the input runs out.
@@ -95,13 +74,13 @@ namespace OrleansCodeGen.OrleansDashboard
         /// Writes the message as one field inside an enclosing object.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.AggressiveInlining)]
-        public void WriteField<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, uint fieldIdDelta, Type expectedType, global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_1 value) where TBufferWriter : global::System.Buffers.IBufferWriter<byte>
+        public void WriteField<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, uint fieldIdDelta, Type expectedType, global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_56F8987C value) where TBufferWriter : global::System.Buffers.IBufferWriter<byte>
         {
             // A null value takes up a single null-reference field and writes no object body;
             // ReadValue gets it back through the Reference wire type.
             if (value is null)
             {
-                global::Orleans.Serialization.Codecs.ReferenceCodec.WriteNullReference(ref writer, fieldIdDelta, expectedType);
+                global::Orleans.Serialization.Codecs.ReferenceCodec.WriteNullReference(ref writer, fieldIdDelta);
                 return;
             }
 
@@ -113,24 +92,24 @@ namespace OrleansCodeGen.OrleansDashboard
             // The start-object header carries the field delta and, when the runtime type differs
             // from expectedType, the type. WriteEndObject below must close it, or the reader
             // cannot find where this object ends.
-            global::Orleans.Serialization.Codecs.TagDelimitedFieldCodec.WriteStartObject(ref writer, fieldIdDelta, expectedType, _codecFieldType);
+            writer.WriteStartObject(fieldIdDelta, expectedType, _codecFieldType);
             this.Serialize(ref writer, value);
-            global::Orleans.Serialization.Codecs.TagDelimitedFieldCodec.WriteEndObject(ref writer);
+            writer.WriteEndObject();
         }
 
         [MethodImplAttribute(MethodImplOptions.AggressiveInlining)]
-        public global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_1 ReadValue<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::Orleans.Serialization.WireProtocol.Field field)
+        public global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_56F8987C ReadValue<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::Orleans.Serialization.WireProtocol.Field field)
         {
             // A Reference wire type means null or a back-reference to an object already read in
             // this session; no object body follows, so none is read.
             if (field.WireType == global::Orleans.Serialization.WireProtocol.WireType.Reference)
             {
-                return global::Orleans.Serialization.Codecs.ReferenceCodec.ReadReference<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_1, TReaderInput>(ref reader, field);
+                return global::Orleans.Serialization.Codecs.ReferenceCodec.ReadReference<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_56F8987C, TReaderInput>(ref reader, field);
             }
 
             // The new instance is created before its fields are read and is filled in place by
             // Deserialize.
-            var placeholder = new global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_1();
+            var placeholder = new global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_56F8987C();
             // Matches MarkValueField in WriteField so the reader's reference numbering stays in
             // step with the writer's.
             global::Orleans.Serialization.Codecs.ReferenceCodec.MarkValueField(reader.Session);
@@ -139,38 +118,32 @@ namespace OrleansCodeGen.OrleansDashboard
         }
 
         private static readonly Type _booleanType = typeof(bool);
-        private static readonly Type _codecFieldType = typeof(global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_1);
+        private static readonly Type _codecFieldType = typeof(global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_56F8987C);
     }
     /// <summary>
-    /// Deep copier for the bool-argument message. The copy gets its own base part through the base
-    /// copier.
+    /// Deep copier for the bool-argument message.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("OrleansCodeGen", "4.0.0.0")]
-    public sealed class Copier_Invokable_ISiloGrain_GrainReference_1 : global::Orleans.Serialization.Cloning.IDeepCopier<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_1>
+    public sealed class Copier_Invokable_ISiloGrain_GrainReference_56F8987C : global::Orleans.Serialization.Cloning.IDeepCopier<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_56F8987C>
     {
-        private readonly global::Orleans.Serialization.Cloning.IBaseCopier<global::Orleans.Runtime.TaskRequest> _baseTypeCopier;
-
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_1 DeepCopy(global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_1 original, global::Orleans.Serialization.Cloning.CopyContext context)
+        public global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_56F8987C DeepCopy(global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_56F8987C original, global::Orleans.Serialization.Cloning.CopyContext context)
         {
             // When the same original was already copied in this context, the earlier copy is
             // returned. This keeps shared references shared and stops cycles from recursing
             // forever.
-            if (context.TryGetCopy<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_1>(original, out var existing)) return existing;
-            var result = new global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_1();
-            // The copy is recorded before the base copy runs, so any reference back to the
-            // original found inside the base state resolves to this result instead of starting a
-            // second copy.
+            if (context.TryGetCopy<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_56F8987C>(original, out var existing)) return existing;
+            var result = new global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_56F8987C();
+            // The copy is recorded before its fields are set, so any reference back to the
+            // original resolves to this result instead of starting a second copy.
             context.RecordCopy(original, result);
-            this._baseTypeCopier.DeepCopy(original, result, context);
             // A bool is a value type, so plain assignment is a full copy.
             result.arg0 = original.arg0;
             return result;
         }
 
-        public Copier_Invokable_ISiloGrain_GrainReference_1(global::Orleans.Serialization.Cloning.IBaseCopier<global::Orleans.Runtime.TaskRequest> _baseTypeCopier, global::Orleans.Serialization.Serializers.ICodecProvider codecProvider)
+        public Copier_Invokable_ISiloGrain_GrainReference_56F8987C(global::Orleans.Serialization.Serializers.ICodecProvider codecProvider)
         {
-            this._baseTypeCopier = global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.UnwrapService<global::Orleans.Serialization.Cloning.IBaseCopier<global::Orleans.Runtime.TaskRequest>>(this, _baseTypeCopier);
         }
     }
 
@@ -180,50 +153,44 @@ namespace OrleansCodeGen.OrleansDashboard
     /// </summary>
     [global::Orleans.RegisterActivator]
     [global::System.CodeDom.Compiler.GeneratedCode("OrleansCodeGen", "4.0.0.0")]
-    internal sealed class Activator_Invokable_ISiloGrain_GrainReference_1 : global::Orleans.Serialization.Activators.IActivator<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_1>
+    internal sealed class Activator_Invokable_ISiloGrain_GrainReference_56F8987C : global::Orleans.Serialization.Activators.IActivator<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_56F8987C>
     {
-        public Activator_Invokable_ISiloGrain_GrainReference_1()
+        public Activator_Invokable_ISiloGrain_GrainReference_56F8987C()
         {
         }
 
-        public global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_1 Create() => new global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_1();
+        public global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_56F8987C Create() => new global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_56F8987C();
     }
     #endregion
 
-    #region Serializer for Invokable_ISiloGrain_GrainReference_2
+    #region Serializer for Invokable_ISiloGrain_GrainReference_9258C395
     /// <summary>
-    /// Codec for a call message with no fields of its own. Everything, including any StatCounter
-    /// array wrapped in Immutable, is handled by the generic TaskRequest base codec.
+    /// Codec for a call message with no fields of its own, so its body is empty.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("OrleansCodeGen", "4.0.0.0")]
-    public sealed class Codec_Invokable_ISiloGrain_GrainReference_2 : global::Orleans.Serialization.Codecs.IFieldCodec<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2>, global::Orleans.Serialization.Serializers.IBaseCodec<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2>
+    public sealed class Codec_Invokable_ISiloGrain_GrainReference_9258C395 : global::Orleans.Serialization.Codecs.IFieldCodec<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_9258C395>, global::Orleans.Serialization.Serializers.IBaseCodec<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_9258C395>
     {
-        private readonly global::Orleans.Serialization.Serializers.IBaseCodec<global::Orleans.Runtime.TaskRequest<global::Orleans.Concurrency.Immutable<global::OrleansDashboard.Model.StatCounter[]>>> _baseTypeSerializer;
-        public Codec_Invokable_ISiloGrain_GrainReference_2(global::Orleans.Serialization.Serializers.IBaseCodec<global::Orleans.Runtime.TaskRequest<global::Orleans.Concurrency.Immutable<global::OrleansDashboard.Model.StatCounter[]>>> _baseTypeSerializer, global::Orleans.Serialization.Serializers.ICodecProvider codecProvider)
+        public Codec_Invokable_ISiloGrain_GrainReference_9258C395(global::Orleans.Serialization.Serializers.ICodecProvider codecProvider)
         {
-            this._baseTypeSerializer = global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.UnwrapService<global::Orleans.Serialization.Serializers.IBaseCodec<global::Orleans.Runtime.TaskRequest<global::Orleans.Concurrency.Immutable<global::OrleansDashboard.Model.StatCounter[]>>>>(this, _baseTypeSerializer);
         }
         
         [MethodImplAttribute(MethodImplOptions.AggressiveInlining)]
-        public void Serialize<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2 instance) where TBufferWriter : global::System.Buffers.IBufferWriter<byte>
+        public void Serialize<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_9258C395 instance) where TBufferWriter : global::System.Buffers.IBufferWriter<byte>
         {
-            // Only the base fields and the end-base marker are written. Deserialize still expects
-            // that marker, so it must stay even though no fields follow it.
-            this._baseTypeSerializer.Serialize(ref writer, instance);
-            global::Orleans.Serialization.Codecs.TagDelimitedFieldCodec.WriteEndBase(ref writer);
+            // No fields are written; the caller writes the object's start and end.
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public void Deserialize<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2 instance)
+        public void Deserialize<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_9258C395 instance)
         {
             int fieldId = 0;
             global::Orleans.Serialization.WireProtocol.Field field = default;
-            this._baseTypeSerializer.Deserialize(ref reader, instance);
             while (true)
             {
-                // This type declares no fields, so every header after the base part is either the
-                // end marker or an unknown field that gets skipped.
-                fieldId = global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.ReadHeaderExpectingEndBaseOrEndObject(ref reader, ref field, fieldId);
+                // This type declares no fields, so every header is either the end marker or an
+                // unknown field that gets skipped.
+                field = global::Orleans.Serialization.Codecs.FieldHeaderCodec.ReadFieldHeader(ref reader);
+                fieldId = field.IsEndBaseOrEndObject ? -1 : fieldId + (int)field.FieldIdDelta;
                 if (fieldId == -1)
                 {
                     break;
@@ -236,65 +203,59 @@ namespace OrleansCodeGen.OrleansDashboard
         }
 
         [MethodImplAttribute(MethodImplOptions.AggressiveInlining)]
-        public void WriteField<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, uint fieldIdDelta, Type expectedType, global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2 value) where TBufferWriter : global::System.Buffers.IBufferWriter<byte>
+        public void WriteField<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, uint fieldIdDelta, Type expectedType, global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_9258C395 value) where TBufferWriter : global::System.Buffers.IBufferWriter<byte>
         {
             // A null value is written as a null reference with no object body.
             if (value is null)
             {
-                global::Orleans.Serialization.Codecs.ReferenceCodec.WriteNullReference(ref writer, fieldIdDelta, expectedType);
+                global::Orleans.Serialization.Codecs.ReferenceCodec.WriteNullReference(ref writer, fieldIdDelta);
                 return;
             }
 
             // Keeps reference numbering aligned with MarkValueField in ReadValue.
             global::Orleans.Serialization.Codecs.ReferenceCodec.MarkValueField(writer.Session);
-            global::Orleans.Serialization.Codecs.TagDelimitedFieldCodec.WriteStartObject(ref writer, fieldIdDelta, expectedType, _codecFieldType);
+            writer.WriteStartObject(fieldIdDelta, expectedType, _codecFieldType);
             this.Serialize(ref writer, value);
-            global::Orleans.Serialization.Codecs.TagDelimitedFieldCodec.WriteEndObject(ref writer);
+            writer.WriteEndObject();
         }
 
         [MethodImplAttribute(MethodImplOptions.AggressiveInlining)]
-        public global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2 ReadValue<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::Orleans.Serialization.WireProtocol.Field field)
+        public global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_9258C395 ReadValue<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::Orleans.Serialization.WireProtocol.Field field)
         {
             // A Reference wire type means null or an object already read in this session; returns
             // it without reading a body.
             if (field.WireType == global::Orleans.Serialization.WireProtocol.WireType.Reference)
             {
-                return global::Orleans.Serialization.Codecs.ReferenceCodec.ReadReference<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2, TReaderInput>(ref reader, field);
+                return global::Orleans.Serialization.Codecs.ReferenceCodec.ReadReference<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_9258C395, TReaderInput>(ref reader, field);
             }
 
-            var placeholder = new global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2();
+            var placeholder = new global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_9258C395();
             // Same reference-numbering step as in WriteField, done on the reader side.
             global::Orleans.Serialization.Codecs.ReferenceCodec.MarkValueField(reader.Session);
             this.Deserialize(ref reader, placeholder);
             return placeholder;
         }
 
-        private static readonly Type _codecFieldType = typeof(global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2);
+        private static readonly Type _codecFieldType = typeof(global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_9258C395);
     }
     /// <summary>
-    /// Copier with no fields of its own. The recorded copy plus the base copy make up the whole
-    /// result, and copying the Immutable-wrapped array is left to the base copier.
+    /// Copier with no fields of its own. The recorded new instance is the whole result.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("OrleansCodeGen", "4.0.0.0")]
-    public sealed class Copier_Invokable_ISiloGrain_GrainReference_2 : global::Orleans.Serialization.Cloning.IDeepCopier<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2>
+    public sealed class Copier_Invokable_ISiloGrain_GrainReference_9258C395 : global::Orleans.Serialization.Cloning.IDeepCopier<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_9258C395>
     {
-        private readonly global::Orleans.Serialization.Cloning.IBaseCopier<global::Orleans.Runtime.TaskRequest<global::Orleans.Concurrency.Immutable<global::OrleansDashboard.Model.StatCounter[]>>> _baseTypeCopier;
-
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2 DeepCopy(global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2 original, global::Orleans.Serialization.Cloning.CopyContext context)
+        public global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_9258C395 DeepCopy(global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_9258C395 original, global::Orleans.Serialization.Cloning.CopyContext context)
         {
-            if (context.TryGetCopy<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2>(original, out var existing)) return existing;
-            var result = new global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2();
-            // Recorded before the base copy so cycles through the base state resolve to this
-            // result.
+            if (context.TryGetCopy<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_9258C395>(original, out var existing)) return existing;
+            var result = new global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_9258C395();
+            // Recorded so cycles back to the original resolve to this result.
             context.RecordCopy(original, result);
-            this._baseTypeCopier.DeepCopy(original, result, context);
             return result;
         }
 
-        public Copier_Invokable_ISiloGrain_GrainReference_2(global::Orleans.Serialization.Cloning.IBaseCopier<global::Orleans.Runtime.TaskRequest<global::Orleans.Concurrency.Immutable<global::OrleansDashboard.Model.StatCounter[]>>> _baseTypeCopier, global::Orleans.Serialization.Serializers.ICodecProvider codecProvider)
+        public Copier_Invokable_ISiloGrain_GrainReference_9258C395(global::Orleans.Serialization.Serializers.ICodecProvider codecProvider)
         {
-            this._baseTypeCopier = global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.UnwrapService<global::Orleans.Serialization.Cloning.IBaseCopier<global::Orleans.Runtime.TaskRequest<global::Orleans.Concurrency.Immutable<global::OrleansDashboard.Model.StatCounter[]>>>>(this, _baseTypeCopier);
         }
     }
 
@@ -303,50 +264,44 @@ namespace OrleansCodeGen.OrleansDashboard
     /// </summary>
     [global::Orleans.RegisterActivator]
     [global::System.CodeDom.Compiler.GeneratedCode("OrleansCodeGen", "4.0.0.0")]
-    internal sealed class Activator_Invokable_ISiloGrain_GrainReference_2 : global::Orleans.Serialization.Activators.IActivator<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2>
+    internal sealed class Activator_Invokable_ISiloGrain_GrainReference_9258C395 : global::Orleans.Serialization.Activators.IActivator<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_9258C395>
     {
-        public Activator_Invokable_ISiloGrain_GrainReference_2()
+        public Activator_Invokable_ISiloGrain_GrainReference_9258C395()
         {
         }
 
-        public global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2 Create() => new global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2();
+        public global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_9258C395 Create() => new global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_9258C395();
     }
     #endregion
 
-    #region Serializer for Invokable_ISiloGrain_GrainReference_3
+    #region Serializer for Invokable_ISiloGrain_GrainReference_3E6F2094
     /// <summary>
-    /// Codec for the message whose base TaskRequest carries an Immutable string-to-string
-    /// Dictionary. This type adds no fields, so the layout is the base fields followed by the
-    /// end-base marker.
+    /// Codec for the message whose result is an Immutable string-to-string Dictionary. This type
+    /// has no fields, so its body is empty.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("OrleansCodeGen", "4.0.0.0")]
-    public sealed class Codec_Invokable_ISiloGrain_GrainReference_3 : global::Orleans.Serialization.Codecs.IFieldCodec<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3>, global::Orleans.Serialization.Serializers.IBaseCodec<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3>
+    public sealed class Codec_Invokable_ISiloGrain_GrainReference_3E6F2094 : global::Orleans.Serialization.Codecs.IFieldCodec<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3E6F2094>, global::Orleans.Serialization.Serializers.IBaseCodec<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3E6F2094>
     {
-        private readonly global::Orleans.Serialization.Serializers.IBaseCodec<global::Orleans.Runtime.TaskRequest<global::Orleans.Concurrency.Immutable<global::System.Collections.Generic.Dictionary<string, string>>>> _baseTypeSerializer;
-        public Codec_Invokable_ISiloGrain_GrainReference_3(global::Orleans.Serialization.Serializers.IBaseCodec<global::Orleans.Runtime.TaskRequest<global::Orleans.Concurrency.Immutable<global::System.Collections.Generic.Dictionary<string, string>>>> _baseTypeSerializer, global::Orleans.Serialization.Serializers.ICodecProvider codecProvider)
+        public Codec_Invokable_ISiloGrain_GrainReference_3E6F2094(global::Orleans.Serialization.Serializers.ICodecProvider codecProvider)
         {
-            this._baseTypeSerializer = global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.UnwrapService<global::Orleans.Serialization.Serializers.IBaseCodec<global::Orleans.Runtime.TaskRequest<global::Orleans.Concurrency.Immutable<global::System.Collections.Generic.Dictionary<string, string>>>>>(this, _baseTypeSerializer);
         }
         
         [MethodImplAttribute(MethodImplOptions.AggressiveInlining)]
-        public void Serialize<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3 instance) where TBufferWriter : global::System.Buffers.IBufferWriter<byte>
+        public void Serialize<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3E6F2094 instance) where TBufferWriter : global::System.Buffers.IBufferWriter<byte>
         {
-            this._baseTypeSerializer.Serialize(ref writer, instance);
-            // Deserialize expects this marker after the base fields even though no fields follow
-            // it.
-            global::Orleans.Serialization.Codecs.TagDelimitedFieldCodec.WriteEndBase(ref writer);
+            // No fields are written.
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public void Deserialize<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3 instance)
+        public void Deserialize<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3E6F2094 instance)
         {
             int fieldId = 0;
             global::Orleans.Serialization.WireProtocol.Field field = default;
-            this._baseTypeSerializer.Deserialize(ref reader, instance);
             while (true)
             {
                 // Any header other than the end marker is an unknown field here and is skipped.
-                fieldId = global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.ReadHeaderExpectingEndBaseOrEndObject(ref reader, ref field, fieldId);
+                field = global::Orleans.Serialization.Codecs.FieldHeaderCodec.ReadFieldHeader(ref reader);
+                fieldId = field.IsEndBaseOrEndObject ? -1 : fieldId + (int)field.FieldIdDelta;
                 if (fieldId == -1)
                 {
                     break;
@@ -359,62 +314,58 @@ namespace OrleansCodeGen.OrleansDashboard
         }
 
         [MethodImplAttribute(MethodImplOptions.AggressiveInlining)]
-        public void WriteField<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, uint fieldIdDelta, Type expectedType, global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3 value) where TBufferWriter : global::System.Buffers.IBufferWriter<byte>
+        public void WriteField<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, uint fieldIdDelta, Type expectedType, global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3E6F2094 value) where TBufferWriter : global::System.Buffers.IBufferWriter<byte>
         {
             // A null value is written as a null reference with no body.
             if (value is null)
             {
-                global::Orleans.Serialization.Codecs.ReferenceCodec.WriteNullReference(ref writer, fieldIdDelta, expectedType);
+                global::Orleans.Serialization.Codecs.ReferenceCodec.WriteNullReference(ref writer, fieldIdDelta);
                 return;
             }
 
             // Paired with MarkValueField in ReadValue so both sides number references the same
             // way.
             global::Orleans.Serialization.Codecs.ReferenceCodec.MarkValueField(writer.Session);
-            global::Orleans.Serialization.Codecs.TagDelimitedFieldCodec.WriteStartObject(ref writer, fieldIdDelta, expectedType, _codecFieldType);
+            writer.WriteStartObject(fieldIdDelta, expectedType, _codecFieldType);
             this.Serialize(ref writer, value);
-            global::Orleans.Serialization.Codecs.TagDelimitedFieldCodec.WriteEndObject(ref writer);
+            writer.WriteEndObject();
         }
 
         [MethodImplAttribute(MethodImplOptions.AggressiveInlining)]
-        public global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3 ReadValue<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::Orleans.Serialization.WireProtocol.Field field)
+        public global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3E6F2094 ReadValue<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::Orleans.Serialization.WireProtocol.Field field)
         {
             // Null or a back-reference; no object body follows.
             if (field.WireType == global::Orleans.Serialization.WireProtocol.WireType.Reference)
             {
-                return global::Orleans.Serialization.Codecs.ReferenceCodec.ReadReference<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3, TReaderInput>(ref reader, field);
+                return global::Orleans.Serialization.Codecs.ReferenceCodec.ReadReference<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3E6F2094, TReaderInput>(ref reader, field);
             }
 
-            var placeholder = new global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3();
+            var placeholder = new global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3E6F2094();
             global::Orleans.Serialization.Codecs.ReferenceCodec.MarkValueField(reader.Session);
             this.Deserialize(ref reader, placeholder);
             return placeholder;
         }
 
-        private static readonly Type _codecFieldType = typeof(global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3);
+        private static readonly Type _codecFieldType = typeof(global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3E6F2094);
     }
     /// <summary>
-    /// Copier that copies only the base part; this type has no fields of its own.
+    /// Copier for a type with no fields of its own.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("OrleansCodeGen", "4.0.0.0")]
-    public sealed class Copier_Invokable_ISiloGrain_GrainReference_3 : global::Orleans.Serialization.Cloning.IDeepCopier<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3>
+    public sealed class Copier_Invokable_ISiloGrain_GrainReference_3E6F2094 : global::Orleans.Serialization.Cloning.IDeepCopier<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3E6F2094>
     {
-        private readonly global::Orleans.Serialization.Cloning.IBaseCopier<global::Orleans.Runtime.TaskRequest<global::Orleans.Concurrency.Immutable<global::System.Collections.Generic.Dictionary<string, string>>>> _baseTypeCopier;
-
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3 DeepCopy(global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3 original, global::Orleans.Serialization.Cloning.CopyContext context)
+        public global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3E6F2094 DeepCopy(global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3E6F2094 original, global::Orleans.Serialization.Cloning.CopyContext context)
         {
-            if (context.TryGetCopy<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3>(original, out var existing)) return existing;
-            var result = new global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3();
-            // Recorded before the base copy so a cycle back to the original maps to this result.
+            if (context.TryGetCopy<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3E6F2094>(original, out var existing)) return existing;
+            var result = new global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3E6F2094();
+            // Recorded so a cycle back to the original maps to this result.
             context.RecordCopy(original, result);
-            this._baseTypeCopier.DeepCopy(original, result, context);
             return result;
         }
 
-        public Copier_Invokable_ISiloGrain_GrainReference_3(global::Orleans.Serialization.Cloning.IBaseCopier<global::Orleans.Runtime.TaskRequest<global::Orleans.Concurrency.Immutable<global::System.Collections.Generic.Dictionary<string, string>>>> _baseTypeCopier, global::Orleans.Serialization.Serializers.ICodecProvider codecProvider)
+        public Copier_Invokable_ISiloGrain_GrainReference_3E6F2094(global::Orleans.Serialization.Serializers.ICodecProvider codecProvider)
         {
-            this._baseTypeCopier = global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.UnwrapService<global::Orleans.Serialization.Cloning.IBaseCopier<global::Orleans.Runtime.TaskRequest<global::Orleans.Concurrency.Immutable<global::System.Collections.Generic.Dictionary<string, string>>>>>(this, _baseTypeCopier);
         }
     }
 
@@ -423,49 +374,44 @@ namespace OrleansCodeGen.OrleansDashboard
     /// </summary>
     [global::Orleans.RegisterActivator]
     [global::System.CodeDom.Compiler.GeneratedCode("OrleansCodeGen", "4.0.0.0")]
-    internal sealed class Activator_Invokable_ISiloGrain_GrainReference_3 : global::Orleans.Serialization.Activators.IActivator<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3>
+    internal sealed class Activator_Invokable_ISiloGrain_GrainReference_3E6F2094 : global::Orleans.Serialization.Activators.IActivator<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3E6F2094>
     {
-        public Activator_Invokable_ISiloGrain_GrainReference_3()
+        public Activator_Invokable_ISiloGrain_GrainReference_3E6F2094()
         {
         }
 
-        public global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3 Create() => new global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3();
+        public global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3E6F2094 Create() => new global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3E6F2094();
     }
     #endregion
 
-    #region Serializer for Invokable_ISiloGrain_GrainReference_4
+    #region Serializer for Invokable_ISiloGrain_GrainReference_2B109EF1
     /// <summary>
-    /// Codec for the message whose base TaskRequest carries an Immutable SiloRuntimeStatistics
-    /// array. Like the other codecs here, it writes the base fields, then the end-base marker, and
-    /// nothing else.
+    /// Codec for the message whose result is an Immutable SiloRuntimeStatistics array. Like the
+    /// other codecs here without arguments, its body is empty.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("OrleansCodeGen", "4.0.0.0")]
-    public sealed class Codec_Invokable_ISiloGrain_GrainReference_4 : global::Orleans.Serialization.Codecs.IFieldCodec<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_4>, global::Orleans.Serialization.Serializers.IBaseCodec<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_4>
+    public sealed class Codec_Invokable_ISiloGrain_GrainReference_2B109EF1 : global::Orleans.Serialization.Codecs.IFieldCodec<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2B109EF1>, global::Orleans.Serialization.Serializers.IBaseCodec<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2B109EF1>
     {
-        private readonly global::Orleans.Serialization.Serializers.IBaseCodec<global::Orleans.Runtime.TaskRequest<global::Orleans.Concurrency.Immutable<global::Orleans.Runtime.SiloRuntimeStatistics[]>>> _baseTypeSerializer;
-        public Codec_Invokable_ISiloGrain_GrainReference_4(global::Orleans.Serialization.Serializers.IBaseCodec<global::Orleans.Runtime.TaskRequest<global::Orleans.Concurrency.Immutable<global::Orleans.Runtime.SiloRuntimeStatistics[]>>> _baseTypeSerializer, global::Orleans.Serialization.Serializers.ICodecProvider codecProvider)
+        public Codec_Invokable_ISiloGrain_GrainReference_2B109EF1(global::Orleans.Serialization.Serializers.ICodecProvider codecProvider)
         {
-            this._baseTypeSerializer = global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.UnwrapService<global::Orleans.Serialization.Serializers.IBaseCodec<global::Orleans.Runtime.TaskRequest<global::Orleans.Concurrency.Immutable<global::Orleans.Runtime.SiloRuntimeStatistics[]>>>>(this, _baseTypeSerializer);
         }
         
         [MethodImplAttribute(MethodImplOptions.AggressiveInlining)]
-        public void Serialize<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_4 instance) where TBufferWriter : global::System.Buffers.IBufferWriter<byte>
+        public void Serialize<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2B109EF1 instance) where TBufferWriter : global::System.Buffers.IBufferWriter<byte>
         {
-            this._baseTypeSerializer.Serialize(ref writer, instance);
-            // Deserialize expects this marker after the base fields.
-            global::Orleans.Serialization.Codecs.TagDelimitedFieldCodec.WriteEndBase(ref writer);
+            // No fields are written.
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public void Deserialize<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_4 instance)
+        public void Deserialize<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2B109EF1 instance)
         {
             int fieldId = 0;
             global::Orleans.Serialization.WireProtocol.Field field = default;
-            this._baseTypeSerializer.Deserialize(ref reader, instance);
             while (true)
             {
                 // Only the end marker is expected; anything else is skipped as an unknown field.
-                fieldId = global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.ReadHeaderExpectingEndBaseOrEndObject(ref reader, ref field, fieldId);
+                field = global::Orleans.Serialization.Codecs.FieldHeaderCodec.ReadFieldHeader(ref reader);
+                fieldId = field.IsEndBaseOrEndObject ? -1 : fieldId + (int)field.FieldIdDelta;
                 if (fieldId == -1)
                 {
                     break;
@@ -478,39 +424,39 @@ namespace OrleansCodeGen.OrleansDashboard
         }
 
         [MethodImplAttribute(MethodImplOptions.AggressiveInlining)]
-        public void WriteField<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, uint fieldIdDelta, Type expectedType, global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_4 value) where TBufferWriter : global::System.Buffers.IBufferWriter<byte>
+        public void WriteField<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, uint fieldIdDelta, Type expectedType, global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2B109EF1 value) where TBufferWriter : global::System.Buffers.IBufferWriter<byte>
         {
             // A null value is written as a null reference with no body.
             if (value is null)
             {
-                global::Orleans.Serialization.Codecs.ReferenceCodec.WriteNullReference(ref writer, fieldIdDelta, expectedType);
+                global::Orleans.Serialization.Codecs.ReferenceCodec.WriteNullReference(ref writer, fieldIdDelta);
                 return;
             }
 
             // Paired with MarkValueField in ReadValue to keep reference numbering aligned on both
             // sides.
             global::Orleans.Serialization.Codecs.ReferenceCodec.MarkValueField(writer.Session);
-            global::Orleans.Serialization.Codecs.TagDelimitedFieldCodec.WriteStartObject(ref writer, fieldIdDelta, expectedType, _codecFieldType);
+            writer.WriteStartObject(fieldIdDelta, expectedType, _codecFieldType);
             this.Serialize(ref writer, value);
-            global::Orleans.Serialization.Codecs.TagDelimitedFieldCodec.WriteEndObject(ref writer);
+            writer.WriteEndObject();
         }
 
         [MethodImplAttribute(MethodImplOptions.AggressiveInlining)]
-        public global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_4 ReadValue<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::Orleans.Serialization.WireProtocol.Field field)
+        public global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2B109EF1 ReadValue<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::Orleans.Serialization.WireProtocol.Field field)
         {
             // Null or a back-reference to an object already read in this session.
             if (field.WireType == global::Orleans.Serialization.WireProtocol.WireType.Reference)
             {
-                return global::Orleans.Serialization.Codecs.ReferenceCodec.ReadReference<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_4, TReaderInput>(ref reader, field);
+                return global::Orleans.Serialization.Codecs.ReferenceCodec.ReadReference<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2B109EF1, TReaderInput>(ref reader, field);
             }
 
-            var placeholder = new global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_4();
+            var placeholder = new global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2B109EF1();
             global::Orleans.Serialization.Codecs.ReferenceCodec.MarkValueField(reader.Session);
             this.Deserialize(ref reader, placeholder);
             return placeholder;
         }
 
-        private static readonly Type _codecFieldType = typeof(global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_4);
+        private static readonly Type _codecFieldType = typeof(global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2B109EF1);
     }
     #endregion
 }
