@@ -47,7 +47,7 @@ namespace OrleansCodeGen.OrleansDashboard
         {
             // This must run before InvokeInner. Otherwise target is still null and the call on it
             // throws NullReferenceException.
-            this.target = holder.GetTarget<global::OrleansDashboard.IDashboardGrain>();
+            this.target = (global::OrleansDashboard.IDashboardGrain)holder.GetTarget();
         }
 
         public override object GetTarget() => target;
@@ -136,7 +136,7 @@ namespace OrleansCodeGen.OrleansDashboard
 
         public override void SetTarget(global::Orleans.Serialization.Invocation.ITargetHolder holder)
         {
-            this.target = holder.GetTarget<global::OrleansDashboard.IDashboardGrain>();
+            this.target = (global::OrleansDashboard.IDashboardGrain)holder.GetTarget();
         }
 
         public override object GetTarget() => target;
@@ -222,7 +222,7 @@ namespace OrleansCodeGen.OrleansDashboard
 
         public override void SetTarget(global::Orleans.Serialization.Invocation.ITargetHolder holder)
         {
-            this.target = holder.GetTarget<global::OrleansDashboard.IDashboardGrain>();
+            this.target = (global::OrleansDashboard.IDashboardGrain)holder.GetTarget();
         }
 
         public override object GetTarget() => target;
@@ -279,7 +279,7 @@ namespace OrleansCodeGen.OrleansDashboard
 
         public override void SetTarget(global::Orleans.Serialization.Invocation.ITargetHolder holder)
         {
-            this.target = holder.GetTarget<global::OrleansDashboard.IDashboardRemindersGrain>();
+            this.target = (global::OrleansDashboard.IDashboardRemindersGrain)holder.GetTarget();
         }
 
         public override object GetTarget() => target;

@@ -48,7 +48,7 @@ namespace OrleansCodeGen.OrleansDashboard
         public override string GetActivityName() => "ISiloGrain/SetVersion";
         public override System.Type GetInterfaceType() => typeof (global::OrleansDashboard.ISiloGrain);
         public override System.Reflection.MethodInfo GetMethod() => MethodBackingField;
-        public override void SetTarget(global::Orleans.Serialization.Invocation.ITargetHolder holder) => target = holder.GetTarget<global::OrleansDashboard.ISiloGrain>();
+        public override void SetTarget(global::Orleans.Serialization.Invocation.ITargetHolder holder) => target = (global::OrleansDashboard.ISiloGrain)holder.GetTarget();
         public override object GetTarget() => target;
         /// <summary>
         /// Clears the arguments and the target so a finished request keeps no references to the
@@ -71,13 +71,13 @@ namespace OrleansCodeGen.OrleansDashboard
             {
                 0 => arg0,
                 1 => arg1,
-                _ => global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.InvokableThrowArgumentOutOfRange<object>(index, 1)
+                _ => global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.InvokableThrowArgumentOutOfRange(index, 1)
             };
         }
 
         /// <summary>
-        /// Every index other than 0 or 1 throws. The helper's generic return type only lets it
-        /// compile as an expression, and its result is discarded here.
+        /// Every index other than 0 or 1 throws. The helper's return value only lets it be used as
+        /// an expression, and it is discarded here.
         /// </summary>
         public override void SetArgument(int index, object value)
         {
@@ -90,7 +90,7 @@ namespace OrleansCodeGen.OrleansDashboard
                 arg1 = (System.String)value;
                 break;
             default:
-                global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.InvokableThrowArgumentOutOfRange<System.Threading.Tasks.Task<object>>(index, 1);
+                global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.InvokableThrowArgumentOutOfRange(index, 1);
                 break;
             }
         }
@@ -124,7 +124,7 @@ namespace OrleansCodeGen.OrleansDashboard
         public override string GetActivityName() => "ISiloGrain/ReportCounters";
         public override System.Type GetInterfaceType() => typeof (global::OrleansDashboard.ISiloGrain);
         public override System.Reflection.MethodInfo GetMethod() => MethodBackingField;
-        public override void SetTarget(global::Orleans.Serialization.Invocation.ITargetHolder holder) => target = holder.GetTarget<global::OrleansDashboard.ISiloGrain>();
+        public override void SetTarget(global::Orleans.Serialization.Invocation.ITargetHolder holder) => target = (global::OrleansDashboard.ISiloGrain)holder.GetTarget();
         public override object GetTarget() => target;
         public override void Dispose()
         {
@@ -140,7 +140,7 @@ namespace OrleansCodeGen.OrleansDashboard
             return index switch
             {
                 0 => arg0,
-                _ => global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.InvokableThrowArgumentOutOfRange<object>(index, 0)
+                _ => global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.InvokableThrowArgumentOutOfRange(index, 0)
             };
         }
 
@@ -152,7 +152,7 @@ namespace OrleansCodeGen.OrleansDashboard
                 arg0 = (global::Orleans.Concurrency.Immutable<global::OrleansDashboard.Model.StatCounter[]>)value;
                 break;
             default:
-                global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.InvokableThrowArgumentOutOfRange<System.Threading.Tasks.Task<object>>(index, 0);
+                global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.InvokableThrowArgumentOutOfRange(index, 0);
                 break;
             }
         }
@@ -177,7 +177,7 @@ namespace OrleansCodeGen.OrleansDashboard
         public override string GetActivityName() => "ISiloGrain/Enable";
         public override System.Type GetInterfaceType() => typeof (global::OrleansDashboard.ISiloGrain);
         public override System.Reflection.MethodInfo GetMethod() => MethodBackingField;
-        public override void SetTarget(global::Orleans.Serialization.Invocation.ITargetHolder holder) => target = holder.GetTarget<global::OrleansDashboard.ISiloGrain>();
+        public override void SetTarget(global::Orleans.Serialization.Invocation.ITargetHolder holder) => target = (global::OrleansDashboard.ISiloGrain)holder.GetTarget();
         public override object GetTarget() => target;
         public override void Dispose()
         {
@@ -190,7 +190,7 @@ namespace OrleansCodeGen.OrleansDashboard
             return index switch
             {
                 0 => arg0,
-                _ => global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.InvokableThrowArgumentOutOfRange<object>(index, 0)
+                _ => global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.InvokableThrowArgumentOutOfRange(index, 0)
             };
         }
 
@@ -202,7 +202,7 @@ namespace OrleansCodeGen.OrleansDashboard
                 arg0 = (System.Boolean)value;
                 break;
             default:
-                global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.InvokableThrowArgumentOutOfRange<System.Threading.Tasks.Task<object>>(index, 0);
+                global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.InvokableThrowArgumentOutOfRange(index, 0);
                 break;
             }
         }
@@ -230,7 +230,7 @@ namespace OrleansCodeGen.OrleansDashboard
         public override string GetActivityName() => "ISiloGrain/GetExtendedProperties";
         public override System.Type GetInterfaceType() => typeof (global::OrleansDashboard.ISiloGrain);
         public override System.Reflection.MethodInfo GetMethod() => MethodBackingField;
-        public override void SetTarget(global::Orleans.Serialization.Invocation.ITargetHolder holder) => target = holder.GetTarget<global::OrleansDashboard.ISiloGrain>();
+        public override void SetTarget(global::Orleans.Serialization.Invocation.ITargetHolder holder) => target = (global::OrleansDashboard.ISiloGrain)holder.GetTarget();
         public override object GetTarget() => target;
         public override void Dispose()
         {
@@ -255,7 +255,7 @@ namespace OrleansCodeGen.OrleansDashboard
         public override string GetActivityName() => "ISiloGrain/GetRuntimeStatistics";
         public override System.Type GetInterfaceType() => typeof (global::OrleansDashboard.ISiloGrain);
         public override System.Reflection.MethodInfo GetMethod() => MethodBackingField;
-        public override void SetTarget(global::Orleans.Serialization.Invocation.ITargetHolder holder) => target = holder.GetTarget<global::OrleansDashboard.ISiloGrain>();
+        public override void SetTarget(global::Orleans.Serialization.Invocation.ITargetHolder holder) => target = (global::OrleansDashboard.ISiloGrain)holder.GetTarget();
         public override object GetTarget() => target;
         public override void Dispose()
         {
@@ -280,7 +280,7 @@ namespace OrleansCodeGen.OrleansDashboard
         public override string GetActivityName() => "ISiloGrain/GetCounters";
         public override System.Type GetInterfaceType() => typeof (global::OrleansDashboard.ISiloGrain);
         public override System.Reflection.MethodInfo GetMethod() => MethodBackingField;
-        public override void SetTarget(global::Orleans.Serialization.Invocation.ITargetHolder holder) => target = holder.GetTarget<global::OrleansDashboard.ISiloGrain>();
+        public override void SetTarget(global::Orleans.Serialization.Invocation.ITargetHolder holder) => target = (global::OrleansDashboard.ISiloGrain)holder.GetTarget();
         public override object GetTarget() => target;
         public override void Dispose()
         {

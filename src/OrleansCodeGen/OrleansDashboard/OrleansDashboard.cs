@@ -60,12 +60,12 @@ namespace OrleansCodeGen.OrleansDashboard.Model
         /// <summary>Creates a new <see cref="Copier_StatCounter"/> instance.</summary>
         public Copier_StatCounter(global::Orleans.Serialization.Serializers.ICodecProvider codecProvider)
         {
-            // The field list passed to GetField must match the StatCounter members exactly; if a
-            // field is renamed, GetField returns null and the copier can no longer set that
+            // The field names passed to GetValueSetter must match the StatCounter members exactly;
+            // if a field is renamed, the lookup fails and the copier can no longer set that
             // member, so the names here have to follow the model type.
-            this.setField0 = (global::Orleans.Serialization.Utilities.ValueTypeSetter<global::OrleansDashboard.Model.StatCounter, string>)global::Orleans.Serialization.Utilities.FieldAccessor.GetValueSetter(typeof(global::OrleansDashboard.Model.StatCounter).GetField("Delta", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance));
-            this.setField1 = (global::Orleans.Serialization.Utilities.ValueTypeSetter<global::OrleansDashboard.Model.StatCounter, string>)global::Orleans.Serialization.Utilities.FieldAccessor.GetValueSetter(typeof(global::OrleansDashboard.Model.StatCounter).GetField("Name", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance));
-            this.setField2 = (global::Orleans.Serialization.Utilities.ValueTypeSetter<global::OrleansDashboard.Model.StatCounter, string>)global::Orleans.Serialization.Utilities.FieldAccessor.GetValueSetter(typeof(global::OrleansDashboard.Model.StatCounter).GetField("Value", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance));
+            this.setField0 = (global::Orleans.Serialization.Utilities.ValueTypeSetter<global::OrleansDashboard.Model.StatCounter, string>)global::Orleans.Serialization.Utilities.FieldAccessor.GetValueSetter(typeof(global::OrleansDashboard.Model.StatCounter), "Delta");
+            this.setField1 = (global::Orleans.Serialization.Utilities.ValueTypeSetter<global::OrleansDashboard.Model.StatCounter, string>)global::Orleans.Serialization.Utilities.FieldAccessor.GetValueSetter(typeof(global::OrleansDashboard.Model.StatCounter), "Name");
+            this.setField2 = (global::Orleans.Serialization.Utilities.ValueTypeSetter<global::OrleansDashboard.Model.StatCounter, string>)global::Orleans.Serialization.Utilities.FieldAccessor.GetValueSetter(typeof(global::OrleansDashboard.Model.StatCounter), "Value");
         }
     
         /// <inheritdoc/>
