@@ -145,4 +145,157 @@ namespace OrleansCodeGen.OrleansDashboard
             return new global::OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_BB0A0881();
         }
     }
+
+    /// <summary>
+    /// Wire codec for the GetGrainState request. Only the arguments travel; the target is bound again on the receiving side.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("OrleansCodeGen", "7.0.0.0")]
+    public sealed class Codec_Invokable_IDashboardGrain_GrainReference_B9D63BB1 : global::Orleans.Serialization.Codecs.IFieldCodec<Invokable_IDashboardGrain_GrainReference_B9D63BB1>
+    {
+        private readonly global::System.Type _codecFieldType = typeof(Invokable_IDashboardGrain_GrainReference_B9D63BB1);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        public void Serialize<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, Invokable_IDashboardGrain_GrainReference_B9D63BB1 instance) where TBufferWriter : System.Buffers.IBufferWriter<byte>
+        {
+            global::Orleans.Serialization.Codecs.StringCodec.WriteField(ref writer, 0, instance.arg0);
+            global::Orleans.Serialization.Codecs.StringCodec.WriteField(ref writer, 1, instance.arg1);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        public void Deserialize<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, Invokable_IDashboardGrain_GrainReference_B9D63BB1 instance)
+        {
+            uint fieldId = 0;
+            global::Orleans.Serialization.WireProtocol.Field header = default(global::Orleans.Serialization.WireProtocol.Field);
+            global::Orleans.Serialization.Codecs.FieldHeaderCodec.ReadFieldHeader(ref reader, ref header);
+            if (!header.IsEndBaseOrEndObject)
+            {
+                fieldId += header.FieldIdDelta;
+                if (fieldId == 0)
+                {
+                    instance.arg0 = global::Orleans.Serialization.Codecs.StringCodec.ReadValue(ref reader, header);
+                    global::Orleans.Serialization.Codecs.FieldHeaderCodec.ReadFieldHeader(ref reader, ref header);
+                    if (header.IsEndBaseOrEndObject) return;
+                    fieldId += header.FieldIdDelta;
+                }
+
+                if (fieldId == 1)
+                {
+                    instance.arg1 = global::Orleans.Serialization.Codecs.StringCodec.ReadValue(ref reader, header);
+                    global::Orleans.Serialization.Codecs.FieldHeaderCodec.ReadFieldHeader(ref reader, ref header);
+                }
+
+                global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.ConsumeEndBaseOrEndObject(ref reader, ref header);
+            }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        public void WriteField<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, uint fieldIdDelta, global::System.Type expectedType, Invokable_IDashboardGrain_GrainReference_B9D63BB1 value) where TBufferWriter : System.Buffers.IBufferWriter<byte>
+        {
+            if (value is null)
+            {
+                global::Orleans.Serialization.Codecs.ReferenceCodec.WriteNullReference(ref writer, fieldIdDelta);
+                return;
+            }
+
+            global::Orleans.Serialization.Codecs.ReferenceCodec.MarkValueField(writer.Session);
+            writer.WriteStartObject(fieldIdDelta, expectedType, _codecFieldType);
+            this.Serialize(ref writer, value);
+            writer.WriteEndObject();
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        public Invokable_IDashboardGrain_GrainReference_B9D63BB1 ReadValue<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::Orleans.Serialization.WireProtocol.Field field)
+        {
+            if (field.IsReference)
+            {
+                return global::Orleans.Serialization.Codecs.ReferenceCodec.ReadReference<Invokable_IDashboardGrain_GrainReference_B9D63BB1, TReaderInput>(ref reader, field);
+            }
+
+            field.EnsureWireTypeTagDelimited();
+            var result = new Invokable_IDashboardGrain_GrainReference_B9D63BB1();
+            global::Orleans.Serialization.Codecs.ReferenceCodec.MarkValueField(reader.Session);
+            this.Deserialize(ref reader, result);
+            return result;
+        }
+    }
+
+    /// <summary>
+    /// Deep copier for the GetGrainState request. Strings are immutable, so copying the references is enough.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("OrleansCodeGen", "7.0.0.0")]
+    public sealed class Copier_Invokable_IDashboardGrain_GrainReference_B9D63BB1 : global::Orleans.Serialization.Cloning.IDeepCopier<Invokable_IDashboardGrain_GrainReference_B9D63BB1>
+    {
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        public Invokable_IDashboardGrain_GrainReference_B9D63BB1 DeepCopy(Invokable_IDashboardGrain_GrainReference_B9D63BB1 original, global::Orleans.Serialization.Cloning.CopyContext context)
+        {
+            if (original is null) return null;
+            return new Invokable_IDashboardGrain_GrainReference_B9D63BB1
+            {
+                arg0 = original.arg0,
+                arg1 = original.arg1
+            };
+        }
+    }
+
+    /// <summary>
+    /// Wire codec for the GetGrainTypes request. It has no arguments, so its body is empty.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("OrleansCodeGen", "7.0.0.0")]
+    public sealed class Codec_Invokable_IDashboardGrain_GrainReference_91C4DCDD : global::Orleans.Serialization.Codecs.IFieldCodec<Invokable_IDashboardGrain_GrainReference_91C4DCDD>
+    {
+        private readonly global::System.Type _codecFieldType = typeof(Invokable_IDashboardGrain_GrainReference_91C4DCDD);
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        public void Serialize<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, Invokable_IDashboardGrain_GrainReference_91C4DCDD instance) where TBufferWriter : System.Buffers.IBufferWriter<byte>
+        {
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        public void Deserialize<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, Invokable_IDashboardGrain_GrainReference_91C4DCDD instance)
+        {
+            global::Orleans.Serialization.GeneratedCodeHelpers.OrleansGeneratedCodeHelper.ConsumeEndBaseOrEndObject(ref reader);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        public void WriteField<TBufferWriter>(ref global::Orleans.Serialization.Buffers.Writer<TBufferWriter> writer, uint fieldIdDelta, global::System.Type expectedType, Invokable_IDashboardGrain_GrainReference_91C4DCDD value) where TBufferWriter : System.Buffers.IBufferWriter<byte>
+        {
+            if (value is null)
+            {
+                global::Orleans.Serialization.Codecs.ReferenceCodec.WriteNullReference(ref writer, fieldIdDelta);
+                return;
+            }
+
+            global::Orleans.Serialization.Codecs.ReferenceCodec.MarkValueField(writer.Session);
+            writer.WriteStartObject(fieldIdDelta, expectedType, _codecFieldType);
+            this.Serialize(ref writer, value);
+            writer.WriteEndObject();
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        public Invokable_IDashboardGrain_GrainReference_91C4DCDD ReadValue<TReaderInput>(ref global::Orleans.Serialization.Buffers.Reader<TReaderInput> reader, global::Orleans.Serialization.WireProtocol.Field field)
+        {
+            if (field.IsReference)
+            {
+                return global::Orleans.Serialization.Codecs.ReferenceCodec.ReadReference<Invokable_IDashboardGrain_GrainReference_91C4DCDD, TReaderInput>(ref reader, field);
+            }
+
+            field.EnsureWireTypeTagDelimited();
+            var result = new Invokable_IDashboardGrain_GrainReference_91C4DCDD();
+            global::Orleans.Serialization.Codecs.ReferenceCodec.MarkValueField(reader.Session);
+            this.Deserialize(ref reader, result);
+            return result;
+        }
+    }
+
+    /// <summary>
+    /// Deep copier for the GetGrainTypes request.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("OrleansCodeGen", "7.0.0.0")]
+    public sealed class Copier_Invokable_IDashboardGrain_GrainReference_91C4DCDD : global::Orleans.Serialization.Cloning.IDeepCopier<Invokable_IDashboardGrain_GrainReference_91C4DCDD>
+    {
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        public Invokable_IDashboardGrain_GrainReference_91C4DCDD DeepCopy(Invokable_IDashboardGrain_GrainReference_91C4DCDD original, global::Orleans.Serialization.Cloning.CopyContext context)
+        {
+            if (original is null) return null;
+            return new Invokable_IDashboardGrain_GrainReference_91C4DCDD();
+        }
+    }
 }

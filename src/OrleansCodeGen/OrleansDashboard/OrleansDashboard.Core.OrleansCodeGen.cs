@@ -240,6 +240,43 @@ namespace OrleansCodeGen.OrleansDashboard
     }
     
     /// <summary>
+    /// Client-side proxy. Each IDashboardGrain method builds the matching request object and sends
+    /// it through the GrainReference base.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("OrleansCodeGen", "7.0.0.0")]
+    internal sealed class Proxy_IDashboardGrain : global::Orleans.Runtime.GrainReference, global::OrleansDashboard.IDashboardGrain
+    {
+        public Proxy_IDashboardGrain(global::Orleans.Runtime.GrainReferenceShared arg0, global::Orleans.Runtime.IdSpan arg1) : base(arg0, arg1)
+        {
+        }
+
+        System.Threading.Tasks.Task<global::Orleans.Concurrency.Immutable<System.Collections.Generic.Dictionary<System.String, global::OrleansDashboard.Model.History.GrainMethodAggregate[]>>> global::OrleansDashboard.IDashboardGrain.TopGrainMethods(System.Int32 arg0)
+        {
+            var request = new Invokable_IDashboardGrain_GrainReference_BB0A0881
+            {
+                arg0 = arg0
+            };
+            return base.InvokeAsync<global::Orleans.Concurrency.Immutable<System.Collections.Generic.Dictionary<System.String, global::OrleansDashboard.Model.History.GrainMethodAggregate[]>>>(request).AsTask();
+        }
+
+        System.Threading.Tasks.Task<global::Orleans.Concurrency.Immutable<System.String>> global::OrleansDashboard.IDashboardGrain.GetGrainState(System.String arg0, System.String arg1)
+        {
+            var request = new Invokable_IDashboardGrain_GrainReference_B9D63BB1
+            {
+                arg0 = arg0,
+                arg1 = arg1
+            };
+            return base.InvokeAsync<global::Orleans.Concurrency.Immutable<System.String>>(request).AsTask();
+        }
+
+        System.Threading.Tasks.Task<global::Orleans.Concurrency.Immutable<System.String[]>> global::OrleansDashboard.IDashboardGrain.GetGrainTypes()
+        {
+            var request = new Invokable_IDashboardGrain_GrainReference_91C4DCDD();
+            return base.InvokeAsync<global::Orleans.Concurrency.Immutable<System.String[]>>(request).AsTask();
+        }
+    }
+    
+    /// <summary>
     /// Invokable class for <see cref="global::OrleansDashboard.IDashboardRemindersGrain.GetReminders"/>.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("OrleansCodeGen", "7.0.0.0")]
