@@ -17,6 +17,8 @@
 #pragma warning disable SA1649
 #pragma warning disable SA1402
 #pragma warning disable SA1513
+[assembly: global::Orleans.ApplicationPartAttribute("OrleansDashboard.Core")]
+[assembly: global::Orleans.Serialization.Configuration.TypeManifestProviderAttribute(typeof(OrleansCodeGen.OrleansDashboard_Core.Metadata_OrleansDashboard_Core))]
 #region Context copier
 
 namespace OrleansCodeGen.OrleansDashboard_Core
@@ -43,12 +45,6 @@ namespace OrleansCodeGen.OrleansDashboard_Core
             config.Serializers.Add(typeof(OrleansCodeGen.OrleansDashboard.Model.Codec_SiloGrainTraceEntry));
             config.Serializers.Add(typeof(OrleansCodeGen.OrleansDashboard.Model.Codec_SimpleGrainStatisticCounter));
             config.Serializers.Add(typeof(OrleansCodeGen.OrleansDashboard.Model.Codec_StatCounter));
-            config.Serializers.Add(typeof(OrleansCodeGen.OrleansDashboard.Codec_Invokable_IDashboardGrain_GrainReference_DFF9C42E));
-            config.Serializers.Add(typeof(OrleansCodeGen.OrleansDashboard.Codec_Invokable_IDashboardGrain_GrainReference_81BB1D12));
-            config.Serializers.Add(typeof(OrleansCodeGen.OrleansDashboard.Codec_Invokable_IDashboardGrain_GrainReference_96B9509F));
-            config.Serializers.Add(typeof(OrleansCodeGen.OrleansDashboard.Codec_Invokable_IDashboardGrain_GrainReference_5EC8D352));
-            config.Serializers.Add(typeof(OrleansCodeGen.OrleansDashboard.Codec_Invokable_IDashboardGrain_GrainReference_FC831CBC));
-            config.Serializers.Add(typeof(OrleansCodeGen.OrleansDashboard.Codec_Invokable_IDashboardGrain_GrainReference_DA64CCDF));
             config.Serializers.Add(typeof(OrleansCodeGen.OrleansDashboard.Codec_Invokable_IDashboardGrain_GrainReference_BB0A0881));
             config.Serializers.Add(typeof(OrleansCodeGen.OrleansDashboard.Codec_Invokable_IDashboardGrain_GrainReference_B9D63BB1));
             config.Serializers.Add(typeof(OrleansCodeGen.OrleansDashboard.Codec_Invokable_IDashboardGrain_GrainReference_91C4DCDD));
@@ -75,12 +71,6 @@ namespace OrleansCodeGen.OrleansDashboard_Core
             // Each invokable registered as a serializer above also needs a copier here, with
             // matching suffixes, so a call can be both sent over the wire and copied within a
             // node.
-            config.Copiers.Add(typeof(OrleansCodeGen.OrleansDashboard.Copier_Invokable_IDashboardGrain_GrainReference_DFF9C42E));
-            config.Copiers.Add(typeof(OrleansCodeGen.OrleansDashboard.Copier_Invokable_IDashboardGrain_GrainReference_81BB1D12));
-            config.Copiers.Add(typeof(OrleansCodeGen.OrleansDashboard.Copier_Invokable_IDashboardGrain_GrainReference_96B9509F));
-            config.Copiers.Add(typeof(OrleansCodeGen.OrleansDashboard.Copier_Invokable_IDashboardGrain_GrainReference_5EC8D352));
-            config.Copiers.Add(typeof(OrleansCodeGen.OrleansDashboard.Copier_Invokable_IDashboardGrain_GrainReference_FC831CBC));
-            config.Copiers.Add(typeof(OrleansCodeGen.OrleansDashboard.Copier_Invokable_IDashboardGrain_GrainReference_DA64CCDF));
             config.Copiers.Add(typeof(OrleansCodeGen.OrleansDashboard.Copier_Invokable_IDashboardGrain_GrainReference_BB0A0881));
             config.Copiers.Add(typeof(OrleansCodeGen.OrleansDashboard.Copier_Invokable_IDashboardGrain_GrainReference_B9D63BB1));
             config.Copiers.Add(typeof(OrleansCodeGen.OrleansDashboard.Copier_Invokable_IDashboardGrain_GrainReference_91C4DCDD));
@@ -117,12 +107,6 @@ namespace OrleansCodeGen.OrleansDashboard_Core
             // Each eight-character key here must match the suffix of the invokable type it maps to
             // and must stay unique within its interface node. Renaming a key changes the wire
             // alias, so nodes running the older registration can no longer resolve those calls.
-            _compoundTypeAlias2.Add("DFF9C42E", typeof(OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_DFF9C42E));
-            _compoundTypeAlias2.Add("81BB1D12", typeof(OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_81BB1D12));
-            _compoundTypeAlias2.Add("96B9509F", typeof(OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_96B9509F));
-            _compoundTypeAlias2.Add("5EC8D352", typeof(OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_5EC8D352));
-            _compoundTypeAlias2.Add("FC831CBC", typeof(OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_FC831CBC));
-            _compoundTypeAlias2.Add("DA64CCDF", typeof(OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_DA64CCDF));
             _compoundTypeAlias2.Add("BB0A0881", typeof(OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_BB0A0881));
             _compoundTypeAlias2.Add("B9D63BB1", typeof(OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_B9D63BB1));
             _compoundTypeAlias2.Add("91C4DCDD", typeof(OrleansCodeGen.OrleansDashboard.Invokable_IDashboardGrain_GrainReference_91C4DCDD));
