@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Orleans;
 using Orleans.Concurrency;
 using Orleans.Runtime;
+using Orleans.Serialization.TypeSystem;
 using OrleansDashboard;
 using OrleansDashboard.Model;
 using OrleansDashboard.Model.History;
@@ -77,7 +78,8 @@ namespace Example
 
         public async Task<Immutable<string>> GetGrainState(string id, string grainType)
         {
-            if (grainType != typeof(SiloGrain).FullName)
+            // GetGrainTypes lists a type as "Example.SiloGrain,Example"; the plain full name is taken too.
+            if (grainType != typeof(SiloGrain).FullName && grainType != RuntimeTypeNameFormatter.Format(typeof(SiloGrain)))
             {
                 return $"{grainType} is not a grain type this example knows, so it has no state to show".AsImmutable();
             }

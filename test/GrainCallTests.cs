@@ -79,7 +79,8 @@ namespace OrleansDashboard.Core.Tests
             var state = (await dashboard.GetGrainState(siloAddress, typeof(SiloGrain).FullName)).Value;
             Assert.Contains("version 10.4.2 on state-host", state);
             Assert.Contains("requests=5 (+1)", state);
-            Assert.Contains((await dashboard.GetGrainTypes()).Value, t => t.StartsWith("Example.SiloGrain"));
+            var listed = Assert.Single((await dashboard.GetGrainTypes()).Value, t => t.StartsWith("Example.SiloGrain"));
+            Assert.Contains("version 10.4.2 on state-host", (await dashboard.GetGrainState(siloAddress, listed)).Value);
         }
 
         [Fact]
