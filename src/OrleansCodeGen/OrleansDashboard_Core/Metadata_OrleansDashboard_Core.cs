@@ -19,7 +19,7 @@
 #pragma warning disable SA1513
 [assembly: global::Orleans.ApplicationPartAttribute("OrleansDashboard.Core")]
 [assembly: global::Orleans.Serialization.Configuration.TypeManifestProviderAttribute(typeof(OrleansCodeGen.OrleansDashboard_Core.Metadata_OrleansDashboard_Core))]
-#region Context copier
+#region Type manifest
 
 namespace OrleansCodeGen.OrleansDashboard_Core
 {
