@@ -109,12 +109,12 @@ namespace OrleansCodeGen.OrleansDashboard
 
             // The new instance is created before its fields are read and is filled in place by
             // Deserialize.
-            var placeholder = new global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_56F8987C();
+            var result = new global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_56F8987C();
             // Matches MarkValueField in WriteField so the reader's reference numbering stays in
             // step with the writer's.
             global::Orleans.Serialization.Codecs.ReferenceCodec.MarkValueField(reader.Session);
-            this.Deserialize(ref reader, placeholder);
-            return placeholder;
+            this.Deserialize(ref reader, result);
+            return result;
         }
 
         private static readonly Type _booleanType = typeof(bool);
@@ -229,11 +229,11 @@ namespace OrleansCodeGen.OrleansDashboard
                 return global::Orleans.Serialization.Codecs.ReferenceCodec.ReadReference<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_9258C395, TReaderInput>(ref reader, field);
             }
 
-            var placeholder = new global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_9258C395();
+            var result = new global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_9258C395();
             // Same reference-numbering step as in WriteField, done on the reader side.
             global::Orleans.Serialization.Codecs.ReferenceCodec.MarkValueField(reader.Session);
-            this.Deserialize(ref reader, placeholder);
-            return placeholder;
+            this.Deserialize(ref reader, result);
+            return result;
         }
 
         private static readonly Type _codecFieldType = typeof(global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_9258C395);
@@ -340,10 +340,10 @@ namespace OrleansCodeGen.OrleansDashboard
                 return global::Orleans.Serialization.Codecs.ReferenceCodec.ReadReference<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3E6F2094, TReaderInput>(ref reader, field);
             }
 
-            var placeholder = new global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3E6F2094();
+            var result = new global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3E6F2094();
             global::Orleans.Serialization.Codecs.ReferenceCodec.MarkValueField(reader.Session);
-            this.Deserialize(ref reader, placeholder);
-            return placeholder;
+            this.Deserialize(ref reader, result);
+            return result;
         }
 
         private static readonly Type _codecFieldType = typeof(global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_3E6F2094);
@@ -450,10 +450,10 @@ namespace OrleansCodeGen.OrleansDashboard
                 return global::Orleans.Serialization.Codecs.ReferenceCodec.ReadReference<global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2B109EF1, TReaderInput>(ref reader, field);
             }
 
-            var placeholder = new global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2B109EF1();
+            var result = new global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2B109EF1();
             global::Orleans.Serialization.Codecs.ReferenceCodec.MarkValueField(reader.Session);
-            this.Deserialize(ref reader, placeholder);
-            return placeholder;
+            this.Deserialize(ref reader, result);
+            return result;
         }
 
         private static readonly Type _codecFieldType = typeof(global::OrleansCodeGen.OrleansDashboard.Invokable_ISiloGrain_GrainReference_2B109EF1);
