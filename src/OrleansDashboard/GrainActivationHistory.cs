@@ -29,6 +29,6 @@ namespace OrleansDashboard
         /// Null when RequestHistory is null, so callers must check. Casting to long drops the
         /// fraction, so 12.9 ms becomes 12.
         /// </summary>
-        public IEnumerable<long> RequestsByElapsed => RequestHistory?.Select(_ => (long)(_.EndTimestamp - _.StartTimestamp).TotalMilliseconds);
+        public IEnumerable<long> RequestsByElapsed => RequestHistory?.Select(request => (long)(request.EndTimestamp - request.StartTimestamp).TotalMilliseconds);
     }
 }
